@@ -29,9 +29,8 @@ public class AdsManager
 
     public static void GetFreeCoins()
     {
-        bool ret = Ads.ads.ShowRewardVideo();
         // A false result falls back to Unity Ads.
-        if(!ret)
+        if(!Ads.ads.ShowRewardVideo())
         {
             UnityAds.unityads.ShowRewordAds();
         }
